@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RestyledCombo_WPF
+{
+    public partial class App : Application
+    {
+    }
+}
