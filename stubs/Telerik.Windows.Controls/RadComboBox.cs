@@ -12,7 +12,6 @@ namespace Telerik.Windows.Controls
 
 namespace Telerik.Windows.Controls.ComboBox
 {
-    // A namespace reaches another assembly only through a type in it.
     internal class NamespaceHolder
     {
     }
